@@ -323,7 +323,7 @@ namespace MovieCollectionManager
             // MainForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(ini_MAINWIDTH, ini_MAINHEIGHT);
             this.Location = new System.Drawing.Point(ini_MAINLEFT, ini_MAINTOP);
             this.Controls.Add(this.statusStrip1);
