@@ -52,7 +52,15 @@ namespace MovieCollectionManager
         private void btnOK_Click ( object sender, EventArgs e )
         {
             List<Movie> movies = (List<Movie>) main.pMovieList;
-            // A new film's Id is the number of films before it, which MainForm looks it up by.
+            if ( isNew )
+            {
+                // MainForm finds the new film by its Id, the number of films before it. The others
+                // are numbered from 0 first, so after a removal none of them has that Id too.
+                for ( int i = 0; i < movies.Count; i++ )
+                {
+                    movies[i].Id = i;
+                }
+            }
             Movie movie = isNew ? new Movie { Id = movies.Count } : movies.Find ( m => m.Title == title );
 
             movie.Title = boxes[0].Text;

@@ -21,6 +21,12 @@ namespace MovieCollectionManager.Tests
             Assert.Equal ( new[] { "Alien", "Zulu" }, Ui.List ( main ).Items.Cast<Movie> ().Select ( m => m.Title ) );
             Assert.Equal ( "Alien", Ui.List ( main ).SelectedItem.ToString () );
             Assert.Equal ( "Director: Ridley Scott", Ui.Info ( main )[1] );
+
+            // After a removal the new film is still the one selected.
+            Ui.List ( main ).SelectedIndex = 1;
+            Ui.Click ( main, "btnRemoveMovie", Ui.Result ( DialogResult.Yes ) );
+            Ui.AddMovie ( main, "Zz" );
+            Assert.Equal ( "Zz", Ui.List ( main ).SelectedItem.ToString () );
             Ui.Exit ( main );
         }
 
