@@ -132,7 +132,7 @@ namespace MovieCollectionManager.Tests
             return form => form.DialogResult = result;
         }
 
-        /// <summary>Keeps the message of a message box, then closes it with OK.</summary>
+        /// <summary>Keeps the message of a message box (Mono keeps it in msgbox_text), then closes it with OK.</summary>
         public static Action<Form> Read ( List<string> messages )
         {
             return form =>
