@@ -52,6 +52,7 @@ namespace MovieCollectionManager
         private void btnOK_Click ( object sender, EventArgs e )
         {
             List<Movie> movies = (List<Movie>) main.pMovieList;
+            Movie movie;
             if ( isNew )
             {
                 // MainForm finds the new film by its Id, the number of films before it. The others
@@ -60,8 +61,13 @@ namespace MovieCollectionManager
                 {
                     movies[i].Id = i;
                 }
+                movie = new Movie { Id = movies.Count };
+                movies.Add ( movie );
             }
-            Movie movie = isNew ? new Movie { Id = movies.Count } : movies.Find ( m => m.Title == title );
+            else
+            {
+                movie = movies.Find ( m => m.Title == title );
+            }
 
             movie.Title = boxes[0].Text;
             movie.Director = boxes[1].Text;
@@ -82,10 +88,6 @@ namespace MovieCollectionManager
             movie.Description = boxes[16].Text;
             movie.Cover = boxes[17].Text;
 
-            if ( isNew )
-            {
-                movies.Add ( movie );
-            }
             this.DialogResult = DialogResult.OK;
         }
     }
