@@ -676,6 +676,17 @@ namespace MovieCollectionManager
                 }
                 catch ( IOException )
                 {
+                    // The write failed, so no collection is open: a list left here would be saved
+                    // again, and fail again, when the program closes.
+                    this.Text = "MMC";
+                    this.movieList = null;
+                    MessageBox.Show ( this.msg_Datastructure, this.Text );
+                    event_handled = true;
+                }
+                catch ( UnauthorizedAccessException )
+                {
+                    this.Text = "MMC";
+                    this.movieList = null;
                     MessageBox.Show ( this.msg_Datastructure, this.Text );
                     event_handled = true;
                 }
