@@ -18,8 +18,8 @@ namespace MovieCollectionManager
         private System.Windows.Forms.ToolStripMenuItem btnLangDanish;
         private System.Windows.Forms.ToolStripMenuItem btnLangEnglish;
         private System.Windows.Forms.ToolStripMenuItem btnExternalLinks;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem20;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem21;
+        private System.Windows.Forms.ToolStripMenuItem btnCdcovers;
+        private System.Windows.Forms.ToolStripMenuItem btnImdb;
         private System.Windows.Forms.ToolStripSeparator space1;
         private System.Windows.Forms.ToolStripMenuItem btnCalcInfo;
         private System.Windows.Forms.ToolStripMenuItem ddbtnHelp;
@@ -33,7 +33,7 @@ namespace MovieCollectionManager
         private System.Windows.Forms.ToolStripMenuItem btnRemoveMovie;
         private System.Windows.Forms.ToolStripMenuItem btnNewCollection;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
-        private System.Windows.Forms.ToolStripTextBox toolStripTextBox1;
+        private System.Windows.Forms.ToolStripTextBox tbImdbSearch;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
 
         
@@ -68,10 +68,10 @@ namespace MovieCollectionManager
             this.btnLangDanish = new System.Windows.Forms.ToolStripMenuItem();
             this.btnLangEnglish = new System.Windows.Forms.ToolStripMenuItem();
             this.btnExternalLinks = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem20 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem21 = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnCdcovers = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnImdb = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripTextBox1 = new System.Windows.Forms.ToolStripTextBox();
+            this.tbImdbSearch = new System.Windows.Forms.ToolStripTextBox();
             this.space1 = new System.Windows.Forms.ToolStripSeparator();
             this.btnCalcInfo = new System.Windows.Forms.ToolStripMenuItem();
             this.ddbtnHelp = new System.Windows.Forms.ToolStripMenuItem();
@@ -241,38 +241,38 @@ namespace MovieCollectionManager
             // btnExternalLinks
             // 
             this.btnExternalLinks.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem20,
-            this.toolStripMenuItem21,
+            this.btnCdcovers,
+            this.btnImdb,
             this.toolStripSeparator1,
-            this.toolStripTextBox1});
+            this.tbImdbSearch});
             this.btnExternalLinks.Name = "btnExternalLinks";
             this.btnExternalLinks.Size = new System.Drawing.Size(222, 22);
             this.btnExternalLinks.Text = "Find covers og informationer";
             // 
-            // toolStripMenuItem20
+            // btnCdcovers
             // 
-            this.toolStripMenuItem20.Name = "toolStripMenuItem20";
-            this.toolStripMenuItem20.Size = new System.Drawing.Size(210, 22);
-            this.toolStripMenuItem20.Text = "Cdcovers.cc";
-            this.toolStripMenuItem20.Click += new System.EventHandler(this.cdcoversccWorldsLargestCDCoversAndDVDCoversAlbumArtArchiveToolStripMenuItem_Click);
+            this.btnCdcovers.Name = "btnCdcovers";
+            this.btnCdcovers.Size = new System.Drawing.Size(210, 22);
+            this.btnCdcovers.Text = "Cdcovers.cc";
+            this.btnCdcovers.Click += new System.EventHandler(this.cdcoversccWorldsLargestCDCoversAndDVDCoversAlbumArtArchiveToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem21
+            // btnImdb
             // 
-            this.toolStripMenuItem21.Name = "toolStripMenuItem21";
-            this.toolStripMenuItem21.Size = new System.Drawing.Size(210, 22);
-            this.toolStripMenuItem21.Text = "IMDB.com";
-            this.toolStripMenuItem21.Click += new System.EventHandler(this.iMDBcomToolStripMenuItem_Click);
+            this.btnImdb.Name = "btnImdb";
+            this.btnImdb.Size = new System.Drawing.Size(210, 22);
+            this.btnImdb.Text = "IMDB.com";
+            this.btnImdb.Click += new System.EventHandler(this.iMDBcomToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(207, 6);
             // 
-            // toolStripTextBox1
+            // tbImdbSearch
             // 
-            this.toolStripTextBox1.Name = "toolStripTextBox1";
-            this.toolStripTextBox1.Size = new System.Drawing.Size(150, 21);
-            this.toolStripTextBox1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.toolStripTextBox1_KeyPress);
+            this.tbImdbSearch.Name = "tbImdbSearch";
+            this.tbImdbSearch.Size = new System.Drawing.Size(150, 21);
+            this.tbImdbSearch.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbImdbSearch_KeyPress);
             // 
             // space1
             // 

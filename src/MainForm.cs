@@ -713,9 +713,9 @@ namespace MovieCollectionManager
             }
         }
 
-        private void toolStripTextBox1_KeyPress(object sender, KeyPressEventArgs e)
+        private void tbImdbSearch_KeyPress(object sender, KeyPressEventArgs e)
         {
-            string tmpIMDB = toolStripTextBox1.Text;
+            string tmpIMDB = tbImdbSearch.Text;
             // EscapeDataString encodes a space as %20, which is swapped for + in the query. "star
             // wars" becomes "star+wars". This is computed on every keystroke, but only Enter
             // ('\r') opens the search.
