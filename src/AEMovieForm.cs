@@ -51,7 +51,7 @@ namespace MovieCollectionManager
 
         private void btnOK_Click ( object sender, EventArgs e )
         {
-            List<Movie> movies = (List<Movie>) main.pMovieList;
+            List<Movie> movies = main.pMovieList;
             Movie movie;
             if ( isNew )
             {

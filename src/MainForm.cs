@@ -37,12 +37,10 @@ namespace MovieCollectionManager
         #endregion CONSTRUCTORS
 
         /// Project specific getter/setter methods
-        public object pMovieList
+        public List<Movie> pMovieList
         {
             get { return this.movieList; }
-            // Any value that is not a List<Movie> throws InvalidCastException here. A null value
-            // is stored as null.
-            set { this.movieList = (List<Movie>) value; }
+            set { this.movieList = value; }
         }
         
         #region COUNTER METHODS
@@ -405,13 +403,12 @@ namespace MovieCollectionManager
 
         #region METHODS (ProgressReporter ENTRY)
         /// <summary>
-        /// The parameter is typed object and cast, so callers must pass a Movie. The info and cover
-        /// forms must already exist.
+        /// The info and cover forms must already exist.
         /// </summary>
-        public void LookupMovie ( object m )
+        public void LookupMovie ( Movie m )
         {
-            movieInfoForm.UpdateMovieInfo( (Movie) m );
-            coverForm.UpdateMovieInfo( (Movie) m );
+            movieInfoForm.UpdateMovieInfo( m );
+            coverForm.UpdateMovieInfo( m );
         }
         #endregion METHODS 
 

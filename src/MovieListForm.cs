@@ -31,7 +31,7 @@ namespace MovieCollectionManager
         public void UpdateMovieList ()
         {
             this.lbMovies.Items.Clear ();
-            this.lbMovies.Items.AddRange ( ( (List<Movie>) Main.pMovieList ).ToArray () );
+            this.lbMovies.Items.AddRange ( Main.pMovieList.ToArray () );
         }
 
         public void SelectEditedMovie ( Movie movie )
@@ -51,7 +51,7 @@ namespace MovieCollectionManager
 
         public int CountMovie ()
         {
-            return ( (List<Movie>) Main.pMovieList ).Count;
+            return Main.pMovieList.Count;
         }
 
         private void MovieListForm_Load ( object sender, EventArgs e )
