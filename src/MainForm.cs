@@ -473,8 +473,7 @@ namespace MovieCollectionManager
 
         private void readSettings()                                                            // Reading
         {
-            string longstring = System.AppDomain.CurrentDomain.BaseDirectory + "MMC.ini";
-            StreamReader streamreader = new StreamReader ( longstring );
+            StreamReader streamreader = new StreamReader ( AppDomain.CurrentDomain.BaseDirectory + "MMC.ini" );
             // Starting at "[]" means lines before the first section header match no section.
             string line, section = "[]"; //inits always make it a good habit.
 
