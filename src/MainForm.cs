@@ -401,7 +401,7 @@ namespace MovieCollectionManager
         }
         #endregion SPROG
 
-        #region METHODS (ProgressReporter ENTRY)
+        #region METHODS (MOVIE LOOKUP ENTRY)
         /// <summary>
         /// The info and cover forms must already exist.
         /// </summary>
